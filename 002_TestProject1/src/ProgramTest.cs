@@ -62,9 +62,6 @@ namespace TestProject1
         public void TestReal()
         {
             var mockCounterBase = new Mock<CounterBase>();
-            // Moq can only replace abstract or virtual members, so this setup takes effect only if
-            // GetSomethingReal can be overridden.
-            mockCounterBase.Setup(arg => arg.GetSomethingReal()).Returns("abc");
             var sampleClass = new SampleClass(mockCounterBase.Object);
             string result = sampleClass.GetReal();
 
