@@ -5,7 +5,7 @@ using Moq;
 namespace TestProject1
 {
     /// <summary>
-    /// Tests the private accessors of 003_ConsoleApplication3 on the program's own classes.
+    /// Tests the private accessors of ConsoleApplication3_Accessor on the program's own classes.
     /// </summary>
     [TestClass]
     public class AccessorTest
