@@ -3,8 +3,8 @@ namespace ConsoleApplication3
     public abstract class CounterBase
     {
         public abstract int CountArgs(int a, int b);
-        int c;
-        public int ArgProp { get { return this.c; } set { this.c = value; } }
+        int _argProp;
+        public int ArgProp { get { return this._argProp; } set { this._argProp = value; } }
         public virtual string GetSomethingVitual()
         {
             return ArgProp.ToString();
