@@ -43,7 +43,7 @@ namespace ConsoleApplication3
             // The type is given explicitly so a null args array still matches Main(string[]).
             paramTypes[0] = typeof(string[]);
             parameterValues[0] = args;
-            // Any exception thrown inside Main reaches the caller wrapped by reflection.
+            // Any exception thrown inside Main reaches the caller as thrown, unwrapped.
             Program_Accessor.m_privateType.InvokeStatic(@"Main", paramTypes, parameterValues);
         }
     }
